@@ -61,7 +61,7 @@ namespace LoginScreen
                 return false;
             }
 
-            return config.Count >= 1 ? true : false;
+            return config.Count >= 1;
 
         }
     }
