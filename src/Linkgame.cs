@@ -55,7 +55,7 @@ namespace LoginScreen
 
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Any failure, such as a missing file or malformed XML, reports no configuration.
                 return false;
